@@ -1,0 +1,6 @@
+namespace LTRASTERLib
+{
+    public enum RgnCombineModeConstants
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LTRASTERLib
+{
+    public interface _LEADRasterEvents_Event
+    {
+    }
+}
