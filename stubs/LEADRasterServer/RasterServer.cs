@@ -225,17 +225,14 @@ namespace LEADRasterServer
             });
         }
 
-        public short SetRgnPolygon(RgnPolygonFillModeConstants FillMode, RgnCombineModeConstants CombineMode)
+        short SetRgnPolygon(Dictionary<int, float> xs, Dictionary<int, float> ys)
         {
-            var points = Points(polygonX, polygonY);
+            var points = Points(xs, ys);
             return SetRgn((x, y) => InPolygon(points, x + 0.5, y + 0.5));
         }
 
-        public short SetRgnCurve(RgnPolygonFillModeConstants FillMode, RgnCombineModeConstants CombineMode)
-        {
-            var points = Points(curveX, curveY);
-            return SetRgn((x, y) => InPolygon(points, x + 0.5, y + 0.5));
-        }
+        public short SetRgnPolygon(RgnPolygonFillModeConstants FillMode, RgnCombineModeConstants CombineMode) => SetRgnPolygon(polygonX, polygonY);
+        public short SetRgnCurve(RgnPolygonFillModeConstants FillMode, RgnCombineModeConstants CombineMode) => SetRgnPolygon(curveX, curveY);
 
         public short SetRgnColor(uint crMatch, RgnCombineModeConstants CombineMode) => SetRgn((x, y) => bits[x, y] == crMatch);
 
